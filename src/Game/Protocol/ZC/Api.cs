@@ -1,0 +1,527 @@
+#pragma warning disable 1591
+
+using Engine.Foundation;
+
+namespace Message.Server.Game.Protocol.ZC
+{
+	/// <summary>
+	/// Holds the table that pairs each server-to-client message type with its numeric wire
+	/// identifier. Incoming packets are matched to their types through these numbers, so the client
+	/// and server must agree on every value.
+	/// </summary>
+	public class Api
+	{
+		/// <summary>
+		/// Sets every identifier in one pass, so it has to run before any packet is matched by
+		/// identifier. Each statement is a plain assignment. Calling it again writes the same
+		/// values and changes nothing.
+		/// </summary>
+		public static void GenerateId()
+		{
+			// These first lines are not in numeric order; most of the table runs in ascending
+			// hexadecimal order after them. Statement order has no effect here because each line
+			// writes to a different type argument.
+			Id<PKS_ZC_MONSTER_SIMPLE_INFO>.Value = 0x10000031u;
+			Id<PKS_ZC_PET_SIMPLE_INFO>.Value = 0x10000032u;
+			Id<PKS_ZC_INSTANCES_REMOVE>.Value = 0x10000033u;
+			Id<PKS_ZC_DERIVE_SIMPLE_INFO>.Value = 0x10000034u;
+			// This identifier sits among 0x10000954 and 0x10000956, which are set further down,
+			// next to the other dungeon reward messages.
+			Id<PKS_ZC_DUNGEON_LOTTERY_REWARD>.Value = 0x10000955u;
+			Id<CHALLENGER_INFO>.Value = 0x10001150u;
+			Id<PKS_ZC_QUEST_DAILY>.Value = 0x10005100u;
+			Id<PKS_ZC_UPDATE_QUESTS>.Value = 0x10005110u;
+			Id<PKS_ZC_BROADCAST_INFO>.Value = 0x10005136u;
+			Id<PKS_ZC_KICK_TEAM_MEMBER>.Value = 0x10006210u;
+			Id<PKS_ZC_CHAR_ALL_INFO>.Value = 0x10006217u;
+			// From here the identifiers mostly climb in ascending order. Related messages share a
+			// hexadecimal block, for example 0x100001xx for movement, health, buffs and skills.
+			Id<PKS_ZC_PROPERTY>.Value = 0x10000001u;
+			Id<PKS_ZC_CARD>.Value = 0x10000002u;
+			Id<PKS_ZC_ITEM_PROPERTY>.Value = 0x10000003u;
+			Id<PKS_ZC_VEC2>.Value = 0x10000004u;
+			Id<PKS_ZC_ITEM>.Value = 0x10000005u;
+			Id<PKS_ZC_ITEM_REINFORCE>.Value = 0x10000006u;
+			Id<PKS_ZC_ITEM_CALLREINFORCE>.Value = 0x10000007u;
+			Id<PKS_ZC_ITEM_COMBIN>.Value = 0x10000008u;
+			Id<PKS_ZC_ITEM_UPDATE>.Value = 0x10000009u;
+			Id<PKS_ZC_ENTER_WORLD>.Value = 0x10000010u;
+			Id<PKS_ZC_LEAVE_WORLD>.Value = 0x10000011u;
+			Id<PKS_ZC_SKILLCD_EW>.Value = 0x10000012u;
+			Id<PKS_ZC_SKILLLV_EW>.Value = 0x10000013u;
+			Id<PKS_ZC_ITEM_STRENGTHEN>.Value = 0x10000014u;
+			// This type carries a CC prefix, not ZC, yet it takes a number from the same
+			// 0x1000xxxx range as its ZC neighbours.
+			Id<PKS_CC_CHANGEJOB>.Value = 0x10000015u;
+			Id<PKS_ZC_ITEM_FORGE>.Value = 0x10000016u;
+			Id<PKS_ZC_CHAR_SIMPLE_INFO>.Value = 0x10000019u;
+			Id<PKS_ZC_CHARACTER_INFO>.Value = 0x10000020u;
+			Id<PKS_ZC_MONSTER_INFO>.Value = 0x10000021u;
+			Id<PKS_ZC_NPC_INFO>.Value = 0x10000022u;
+			Id<PKS_ZC_DERIVE_INFO>.Value = 0x10000023u;
+			Id<PKS_ZC_PET_INFO>.Value = 0x10000024u;
+			Id<PKS_ZC_MONSTER_REMOVE>.Value = 0x10000025u;
+			Id<PKS_ZC_DERIVE_REMOVE>.Value = 0x10000026u;
+			Id<PKS_ZC_PET_REMOVE>.Value = 0x10000027u;
+			Id<PKS_ZC_APC_REMOVE>.Value = 0x10000028u;
+			Id<PKS_ZC_APC_INFO>.Value = 0x10000029u;
+			Id<PKS_ZC_CHARACTER_STAT>.Value = 0x10000030u;
+			Id<PKS_ZC_CHARACTER_ENTER>.Value = 0x10000040u;
+			Id<PKS_ZC_CHARACTER_LEAVE>.Value = 0x10000041u;
+			Id<PKS_ZC_CHARACTER_CHANGEJOB>.Value = 0x10000042u;
+			Id<PKS_ZC_CHARACTER_CHANGEJOB_BROADCAST>.Value = 0x10000043u;
+			Id<PKS_ZC_ENTER_ZONE>.Value = 0x10000050u;
+			Id<PKS_ZC_ENTER_OTHER_ZONE>.Value = 0x10000051u;
+			Id<PKS_ZC_CHANGECHANNEL>.Value = 0x10000052u;
+			Id<PKS_ZC_REVIVE>.Value = 0x10000060u;
+			Id<PKS_ZC_GUIDE_INFO>.Value = 0x10000061u;
+			Id<PKS_ZC_PLAY_WRAP>.Value = 0x10000062u;
+			// The List variants use 0x10000071 to 0x10000076, one step from the single-entry block
+			// at 0x10000020 to 0x10000029, but the pairing is not one-to-one in order.
+			Id<PKS_ZC_CHARACTER_ENTERList>.Value = 0x10000071u;
+			Id<PKS_ZC_NPC_INFOList>.Value = 0x10000072u;
+			Id<PKS_ZC_MONSTER_INFOList>.Value = 0x10000073u;
+			Id<PKS_ZC_DERIVE_INFOList>.Value = 0x10000074u;
+			Id<PKS_ZC_PET_INFOList>.Value = 0x10000075u;
+			Id<PKS_ZC_APC_INFOList>.Value = 0x10000076u;
+			Id<PKS_ZC_FieldObject_MOVE>.Value = 0x10000100u;
+			Id<PKS_ZC_FieldObject_IDEL>.Value = 0x10000101u;
+			Id<PKS_ZC_FieldObject_Position>.Value = 0x10000102u;
+			Id<PKS_ZC_CHARACTER_STOP>.Value = 0x10000110u;
+			Id<PKS_ZC_CHARACTER_HP>.Value = 0x10000120u;
+			Id<PKS_ZC_CHARACTER_EP>.Value = 0x10000121u;
+			Id<PKS_ZC_CHARACTER_HPEP>.Value = 0x10000122u;
+			Id<PKS_ZC_CHARACTER_BUFF>.Value = 0x10000130u;
+			Id<PKS_ZC_BUFF>.Value = 0x10000131u;
+			Id<PKS_ZC_CONTRAL>.Value = 0x10000132u;
+			Id<PKS_ZC_SKILLBIND>.Value = 0x10000140u;
+			Id<PKS_ZC_SKILLUP>.Value = 0x10000141u;
+			Id<PKS_ZC_SKILL_BREAKTHROUGH>.Value = 0x10000142u;
+			Id<PKS_ZC_BUFF_ITEM>.Value = 0x10000143u;
+			Id<PKS_ZC_BUFFS>.Value = 0x10000144u;
+			Id<PKS_ZC_SKILL_LIST>.Value = 0x10000145u;
+			Id<PKS_ZC_SKILL_SKILLPROCESS>.Value = 0x10000150u;
+			Id<PKS_ZC_EXAMINE_PC_INFO>.Value = 0x10000160u;
+			// Combat messages start at 0x10000200. The suffixes 0x10, 0x11 and 0x12 keep attack,
+			// skill and buff damage next to each other.
+			Id<PKS_ZC_DAMAGE>.Value = 0x10000200u;
+			Id<PKS_ZC_CHARACTER_ATTACK>.Value = 0x10000210u;
+			Id<PKS_ZC_CHARACTER_SKILL>.Value = 0x10000211u;
+			Id<PKS_ZC_CHARACTER_BUFFDAMAGE>.Value = 0x10000212u;
+			Id<PKS_ZC_REWARD>.Value = 0x10000220u;
+			Id<PKS_ZC_UPDATE_EMAILITEMS>.Value = 0x10000222u;
+			Id<PKS_ZC_EMAILITEM>.Value = 0x10000223u;
+			Id<PKS_ZC_GET_EMAILITEMS>.Value = 0x10000224u;
+			Id<PKS_ZC_ADD_INVENTORY_COUNT>.Value = 0x10000225u;
+			Id<PKS_ZC_LEVELUP>.Value = 0x10000230u;
+			Id<PKS_ZC_LEVELUP_BROADCAST>.Value = 0x10000231u;
+			Id<PKS_ZC_CARD_EQUIP>.Value = 0x10000300u;
+			Id<PKS_ZC_CARD_UNEQUIP>.Value = 0x10000301u;
+			Id<PKS_ZC_CARD_REMOVE>.Value = 0x10000302u;
+			Id<PKS_ZC_ITEM_USE>.Value = 0x10000306u;
+			Id<PKS_ZC_ITEM_UNRAVEL>.Value = 0x10000310u;
+			Id<PKS_ZC_GOODS_INFO>.Value = 0x10000322u;
+			Id<PKS_ZC_SHOP_CARD>.Value = 0x10000401u;
+			Id<PKS_ZC_SHOP_ITEM>.Value = 0x10000402u;
+			Id<PKS_ZC_OPEN_ITEM_SHOP>.Value = 0x10000404u;
+			Id<PKS_ZC_CARD_ADD>.Value = 0x10000405u;
+			Id<PKS_ZC_ITEM_ADD>.Value = 0x10000406u;
+			Id<PKS_CC_CARD_BUY>.Value = 0x10000410u;
+			Id<PKS_CC_CARD_SELL>.Value = 0x10000420u;
+			Id<PKS_ZC_ITEM_SELL>.Value = 0x10000421u;
+			Id<PKS_ZC_ITEM_UPGRADE>.Value = 0x10000431u;
+			Id<PKS_ZC_ITEM_EVOLUTION>.Value = 0x10000440u;
+			Id<PKS_ZC_QUEST>.Value = 0x10000460u;
+			Id<PKS_ZC_QUEST_LIST>.Value = 0x10000461u;
+			Id<PKS_ZC_QUEST_FAILED>.Value = 0x10000462u;
+			Id<PKS_ZC_QUEST_NOTIFY>.Value = 0x10000464u;
+			Id<PKS_ZC_QUEST_REMOVE>.Value = 0x10000470u;
+			Id<PKS_ZC_CHAT>.Value = 0x10000500u;
+			Id<PKS_ZC_CHAT_LIST>.Value = 0x10000501u;
+			Id<PKS_ZC_GlobalCHAT>.Value = 0x10000502u;
+			Id<PKS_ZC_GlobalCHATList>.Value = 0x10000503u;
+			Id<PKS_ZC_CHAT_INFO>.Value = 0x10000504u;
+			Id<PKS_ZC_EMOTICON>.Value = 0x10000510u;
+			Id<PKS_ZC_EMOTICONLIST>.Value = 0x10000511u;
+			Id<PKS_ZC_POSE>.Value = 0x10000520u;
+			Id<PKS_ZC_TIME_FILTER>.Value = 0x10000700u;
+			Id<PKS_ZC_GET_ACTIVITY>.Value = 0x10000710u;
+			Id<PKS_ZC_ACTIVITY>.Value = 0x10000720u;
+			Id<PKS_SET_TIMESPAN>.Value = 0x10000730u;
+			Id<PKS_ZC_UNION_ADD>.Value = 0x10000901u;
+			Id<PKS_ZC_UNION_REMOVE>.Value = 0x10000902u;
+			Id<PKS_ZC_UNION_APPLY>.Value = 0x10000903u;
+			Id<PKS_ZC_UNION_INVITE>.Value = 0x10000904u;
+			// Dungeon messages fill 0x100009xx. Number 0x10000955 is among them, but its line is
+			// at the top of the method.
+			Id<PKS_ZC_DUNGEONSTATES>.Value = 0x10000910u;
+			Id<PKS_ZC_DUNGEON_STATE>.Value = 0x10000911u;
+			Id<PKS_ZC_ENTER_DUNGEON>.Value = 0x10000920u;
+			Id<PKS_ZC_CHECK_DUNGEON>.Value = 0x10000921u;
+			Id<PKS_ZC_RESET_DUNGEON_NUMBER>.Value = 0x10000930u;
+			Id<PKS_ZC_RESET_DUNGEON_STAMINA>.Value = 0x10000940u;
+			Id<PKS_ZC_DUNGEON_RAIDS>.Value = 0x10000950u;
+			Id<PKS_ZC_DUNGEON_REWARD>.Value = 0x10000951u;
+			Id<PKS_ZC_REWARD_ITEM>.Value = 0x10000952u;
+			Id<PKS_ZC_DUNGEON_AREA_REWARD>.Value = 0x10000953u;
+			Id<PKS_ZC_DUNGEON_LOTTERY_LIST>.Value = 0x10000954u;
+			Id<PKS_ZC_BUY_BENEFIT_DUGEON_COUNT>.Value = 0x10000956u;
+			Id<PKS_ZC_DUNGEON_MONSTER_REWARD>.Value = 0x10000957u;
+			Id<PKS_ZC_DUNGEON_MONSTER_REWARDS>.Value = 0x10000958u;
+			Id<PKS_ZC_BUY_TEAM_DUNGEON_COUNT>.Value = 0x10000959u;
+			Id<PKS_ZC_PVE_EXP_BOSS>.Value = 0x10000960u;
+			Id<PKS_ZC_BUY_FAMILY_DUNGEON_COUNT>.Value = 0x10000961u;
+			Id<PKS_ZC_EMAIL_OPENE_BOX>.Value = 0x10001000u;
+			Id<PKS_ZC_INTERACTION>.Value = 0x10001001u;
+			Id<PKS_ZC_INTERACTION_BROADCAST>.Value = 0x10001002u;
+			Id<PKS_ZC_INTERACTION_UIOPEN>.Value = 0x10001003u;
+			Id<PKS_ZC_EMAIL_ITEM>.Value = 0x10001010u;
+			Id<PKS_ZC_EMAIL_READ>.Value = 0x10001020u;
+			Id<PKS_ZC_ATTACHMENT_PICKUP>.Value = 0x10001030u;
+			Id<PKS_ZC_EMAIL_REMIND>.Value = 0x10001040u;
+			Id<PKS_ZC_WONDERLAND_STATE>.Value = 0x10001050u;
+			Id<PKS_ZC_WONDERLAND_STAGE>.Value = 0x10001051u;
+			Id<PKS_ZC_WONDERLAND_INFO>.Value = 0x10001052u;
+			Id<PKS_ZC_ADD_WONDERLAND_C_NUMBER>.Value = 0x10001053u;
+			Id<PKS_ZC_ADD_WONDERLAND_R_NUMBER>.Value = 0x10001054u;
+			Id<PKS_ZC_WONDERLAND_PRAYER>.Value = 0x10001055u;
+			Id<PKS_ZC_GET_PRAYER>.Value = 0x10001056u;
+			Id<PKS_ZC_AREA_REWARD>.Value = 0x10001060u;
+			Id<PKS_ZC_ACTIVITY_VALUE>.Value = 0x10001100u;
+			Id<PKS_ZC_CHARACTER_CHALLENGE_INFO>.Value = 0x10001101u;
+			// Arena messages share the 0x100011xx block with the activity messages. 0x10001150,
+			// assigned at the top of the method, sits between 0x10001142 and 0x10001151.
+			Id<PKS_ZC_CHARACTER_JJC>.Value = 0x10001102u;
+			Id<PKS_ZC_JJC_TOP3>.Value = 0x10001103u;
+			Id<PKS_ZC_JJC_CHALLENGER>.Value = 0x10001104u;
+			Id<PKS_ZC_JJC_CHALLENGE_PC>.Value = 0x10001105u;
+			Id<PKS_ZC_JJC_CHALLENGE_NOW>.Value = 0x10001106u;
+			Id<PKS_ZC_JJC_BUY_CHALLENGE>.Value = 0x10001107u;
+			Id<PKS_ZC_JJC_PC_RANK_INFO>.Value = 0x10001108u;
+			Id<PKS_ZC_JJC_SHOW_RANK>.Value = 0x10001109u;
+			Id<PKS_ZC_GET_ACTIVITY_REWARD>.Value = 0x10001110u;
+			Id<PKS_ZC_JJC_SHOW_VS_RECORD>.Value = 0x10001111u;
+			Id<PKS_ZC_JJC_ENABLE>.Value = 0x10001112u;
+			Id<PKS_ZC_BATTLE_ENTER>.Value = 0x10001113u;
+			Id<PKS_ZC_CHECK_ENTER>.Value = 0x10001114u;
+			Id<PKS_ZC_JJC_SKILL>.Value = 0x10001120u;
+			Id<PKS_ZC_JJC_NEW>.Value = 0x10001130u;
+			Id<PKS_ZC_POWER>.Value = 0x10001140u;
+			Id<PKS_ZC_JJC_VIDEO>.Value = 0x10001141u;
+			Id<PKS_ZC_JJC_CHALLENGE_RESULT>.Value = 0x10001142u;
+			Id<PKS_ZC_JJC_ENTER>.Value = 0x10001151u;
+			Id<PKS_ZC_JJC_REFRESH_CHALLENGER>.Value = 0x10001152u;
+			Id<PKS_ZC_AnotherSiteLogin>.Value = 0x10002001u;
+			// This type carries an SS prefix but takes a slot in the same 0x1000xxxx range as the
+			// ZC messages.
+			Id<PKS_SS_STRUCT>.Value = 0x10002003u;
+			Id<PKS_ZC_ACQUISITION_TASK>.Value = 0x10002005u;
+			Id<PKS_ZC_ACQUISITION_TASK_REWARD>.Value = 0x10002010u;
+			Id<PKS_ZC_ACQUISITION_BRICK_ID>.Value = 0x10002015u;
+			Id<PKS_ZC_REINFORCE>.Value = 0x10002101u;
+			Id<PKS_ZC_REINFORCE_STATES>.Value = 0x10002102u;
+			Id<PKS_ZC_AbilityType>.Value = 0x10003000u;
+			Id<PKS_ZC_AbiltyAttribute>.Value = 0x10003001u;
+			Id<PKS_ZC_AbilityBook>.Value = 0x10003002u;
+			Id<PKS_ZC_RecastResult>.Value = 0x10003003u;
+			Id<PKS_ZC_EnterWordAbilityBooksInfo>.Value = 0x10003004u;
+			Id<PKS_ZC_PetResource>.Value = 0x10003005u;
+			Id<PKS_ZC_PetResourcesList>.Value = 0x10003006u;
+			Id<PKS_ZC_AbilityOpenSlot2>.Value = 0x10003007u;
+			Id<PKS_ZC_AbilityOpenSlot3>.Value = 0x10003008u;
+			Id<PKS_ZC_AbilityOpenSlot2And3>.Value = 0x10003009u;
+			Id<PKS_ZC_PetBuy>.Value = 0x10003010u;
+			Id<PKS_ZC_PetHatch>.Value = 0x10003011u;
+			Id<PKS_ZC_MONSTERCARD_INFO>.Value = 0x10003100u;
+			Id<PKS_ZC_PC_ONLINE>.Value = 0x10003101u;
+			Id<PKS_ZC_PC_OFFLINE>.Value = 0x10003102u;
+			Id<PKS_ZC_FRIEND_INFO>.Value = 0x10003103u;
+			Id<PKS_ZC_SEND_HEART>.Value = 0x10003104u;
+			Id<PKS_ZC_RECEIVE_HEART>.Value = 0x10003105u;
+			Id<PKS_ZC_MONSTERCARD_ITEM>.Value = 0x10003110u;
+			Id<PKS_ZC_MONSTERCARD_EQUIP_ITEM>.Value = 0x10003120u;
+			Id<PKS_ZC_MONSTERCARD_STATE>.Value = 0x10003130u;
+			Id<PKS_ZC_MONSTERCARD_UNEQUIP>.Value = 0x10003140u;
+			Id<PKS_ZC_MONSTERCARD_EQUIP>.Value = 0x10003150u;
+			Id<PKS_ZC_MONSTERCARD_COMBIN>.Value = 0x10003160u;
+			Id<PKS_ZC_MONSTERCARD_UPDATE>.Value = 0x10003170u;
+			Id<PKS_ZC_MONSTERCARD_REINFORCE>.Value = 0x10003180u;
+			Id<PKS_ZC_TAVERN_INFO>.Value = 0x10003190u;
+			Id<PKS_ZC_ADD_DEALNUM>.Value = 0x10003200u;
+			Id<PKS_ZC_CARD_DEAL>.Value = 0x10003210u;
+			Id<PKS_ZC_INVITE_HUNTER>.Value = 0x10003220u;
+			Id<PKS_ZC_TAVERN_BOX_INFO>.Value = 0x10003230u;
+			Id<PKS_ZC_OPEN_TAVERN_BOX>.Value = 0x10003240u;
+			Id<PKS_ZC_GET_TAVERN_BOX>.Value = 0x10003245u;
+			Id<PKS_ZC_SEARCH_FRIEND>.Value = 0x10003250u;
+			// These two lines give numbers to info types with no PKS_ZC prefix, so any type that
+			// takes part in the identifier lookup needs its own line here, whatever its name.
+			Id<STRANGE_SIMPLE_INFO>.Value = 0x10003260u;
+			Id<FRIEND_SIMPLE_INFO>.Value = 0x10003261u;
+			Id<PKS_ZC_FRIEND_LIST>.Value = 0x10003262u;
+			Id<PKS_ZC_PLAYER_NEARBY>.Value = 0x10003263u;
+			Id<PKS_ZC_SEARCH_FRIEND_INFO>.Value = 0x10003264u;
+			Id<PKS_ZC_HEART_LIST>.Value = 0x10003265u;
+			Id<PKS_ZC_FRIEND_DETAIL>.Value = 0x10003266u;
+			Id<PKS_ZC_ADD_FRIEND>.Value = 0x10003267u;
+			Id<PKS_ZC_REMOVE_FRIEND>.Value = 0x10003268u;
+			Id<PKS_ZC_NOTIFY_HEART>.Value = 0x10003269u;
+			Id<PKS_ZC_HAS_NEW_HEART>.Value = 0x10003270u;
+			Id<PKS_ZC_FRIEND_CHALLENGE>.Value = 0x10003271u;
+			Id<PKS_ZC_GET_SHOP>.Value = 0x10003274u;
+			Id<PKS_ZC_OPEN_SHOP>.Value = 0x10003275u;
+			Id<PKS_ZC_SHOP_LIST>.Value = 0x10003280u;
+			Id<PKS_ZC_ADD_GIFT_SHOP>.Value = 0x10003281u;
+			Id<PKS_ZC_BUY_GIFT_SHOP>.Value = 0x10003282u;
+			Id<PKS_ZC_Coin>.Value = 0x10004000u;
+			Id<PKS_ZC_Currencies>.Value = 0x10004001u;
+			Id<PKS_ZC_EXCHANGERESULTLIST>.Value = 0x10004101u;
+			Id<PKS_ZC_EXCHANGERESULT>.Value = 0x10004102u;
+			Id<PKS_ZC_EQUIP_STRENGTHEN>.Value = 0x10005000u;
+			Id<PKS_ZC_EQUIP_STAR>.Value = 0x10005010u;
+			Id<PKS_ZC_EQUIP_MOSAIC>.Value = 0x10005020u;
+			Id<PKS_ZC_EQUIP_EXCISE>.Value = 0x10005030u;
+			Id<PKS_ZC_EQUIP_PUNCH>.Value = 0x10005035u;
+			Id<PKS_ZC_EQUIP_OPEN_REFINING>.Value = 0x10005040u;
+			Id<PKS_ZC_EQUIP_RESET_REFINING>.Value = 0x10005050u;
+			Id<PKS_ZC_EQUIP_INTENSIFY_REFINING>.Value = 0x10005060u;
+			Id<PKS_ZC_SKILL_EW>.Value = 0x10005070u;
+			Id<PKS_ZC_SEND>.Value = 0x10005101u;
+			// The BROADCAST variants from 0x10005120 upward map onto types whose base forms carry
+			// unrelated numbers elsewhere in the table. Nothing in the numbers links a broadcast
+			// to its base message.
+			Id<PKS_ZC_SKILLPROCESS_BROADCAST>.Value = 0x10005120u;
+			Id<PKS_ZC_CHAR_SIMPLE_INFO_BROADCAST>.Value = 0x10005121u;
+			Id<PKS_ZC_BUFFS_BROADCAST>.Value = 0x10005122u;
+			Id<PKS_ZC_CHARACTER_SKILL_BROADCAST>.Value = 0x10005123u;
+			Id<PKS_ZC_CHARACTER_HP_BROADCAST>.Value = 0x10005124u;
+			Id<PKS_ZC_CHARACTER_ATTACK_BROADCAST>.Value = 0x10005125u;
+			Id<PKS_ZC_CHARACTER_BUFFDAMAGE_BROADCAST>.Value = 0x10005126u;
+			Id<PKS_ZC_FieldObject_MOVE_BROADCAST>.Value = 0x10005127u;
+			Id<PKS_ZC_CHARACTER_STOP_BROADCAST>.Value = 0x10005128u;
+			Id<PKS_ZC_MONSTER_SIMPLE_INFO_BROADCAST>.Value = 0x10005129u;
+			Id<PKS_ZC_PET_SIMPLE_INFO_BROADCAST>.Value = 0x10005130u;
+			Id<PKS_ZC_DERIVE_SIMPLE_INFO_BROADCAST>.Value = 0x10005131u;
+			Id<PKS_ZC_CHARACTER_LEAVE_BROADCAST>.Value = 0x10005132u;
+			Id<PKS_ZC_MONSTER_REMOVE_BROADCAST>.Value = 0x10005133u;
+			Id<PKS_ZC_PET_REMOVE_BROADCAST>.Value = 0x10005134u;
+			Id<PKS_ZC_DERIVE_REMOVE_BROADCAST>.Value = 0x10005135u;
+			Id<PKS_ZC_BROADCAST_LIST>.Value = 0x10005136u;
+			Id<PKS_ZC_PET_LIST>.Value = 0x10006000u;
+			Id<PKS_ZC_PET>.Value = 0x10006010u;
+			Id<PKS_ZC_MOUNT_PET>.Value = 0x10006011u;
+			Id<PKS_ZC_PET_STRENGTHEN>.Value = 0x10006040u;
+			Id<PKS_ZC_PET_ACTIVATION>.Value = 0x10006050u;
+			Id<PKS_ZC_PET_FIGHTING>.Value = 0x10006060u;
+			Id<PKS_ZC_PET_REVIVE>.Value = 0x10006070u;
+			Id<PKS_ZC_PET_GAIN_EXP>.Value = 0x10006080u;
+			Id<PKS_ZC_PET_RAISE_STAR>.Value = 0x10006090u;
+			Id<PKS_ZC_PET_REINCARNATION>.Value = 0x10006100u;
+			Id<PKS_ZC_UPDATE_PET_LIST>.Value = 0x10006110u;
+			Id<PKS_ZC_UPDATE_MOUNT_PET_LIST>.Value = 0x10006111u;
+			Id<PKS_ZC_REMOVE_PET>.Value = 0x10006120u;
+			Id<PKS_ZC_PET_GAIN_REINFORCE_EXP>.Value = 0x10006130u;
+			Id<MSG_WONDERLAND_PET>.Value = 0x10006140u;
+			Id<PKS_ZC_PET_TREASURE>.Value = 0x10006150u;
+			Id<PKS_ZC_PET_TREASURE_REFRESH>.Value = 0x10006160u;
+			Id<PKS_ZC_GET_LEGEND_MOUNTS>.Value = 0x10006161u;
+			Id<PKS_ZC_ACTIVATE_MOUNTS>.Value = 0x10006162u;
+			Id<PKS_ZC_PET_MOUNTS>.Value = 0x10006163u;
+			Id<PKS_ZC_PET_MOUNTS_STRENGTHEN>.Value = 0x10006164u;
+			Id<PKS_ZC_MOUNTS_STRENGTHEN_LEVEL>.Value = 0x10006165u;
+			Id<PKS_ZC_MOUNTS_STRENGTHEN_STAR>.Value = 0x10006166u;
+			// Team messages take 0x100062xx. 0x10006210 and 0x10006217 are set at the top of the
+			// method, filling gaps in this run.
+			Id<PKS_ZC_INVITE_JOIN_TEAM>.Value = 0x10006200u;
+			Id<PKS_ZC_ASK_INVITE_JOIN_TEAM>.Value = 0x10006201u;
+			Id<PKS_ZC_ANSWER_INVITE_JOIN_TEAM>.Value = 0x10006202u;
+			Id<PKS_ZC_TEAM_MEMBER>.Value = 0x10006203u;
+			Id<PKS_ZC_CREATE_TEAM>.Value = 0x10006204u;
+			Id<PKS_ZC_JOIN_TEAM>.Value = 0x10006205u;
+			Id<PKS_ZC_ASK_JOIN_TEAM>.Value = 0x10006206u;
+			Id<PKS_ZC_ANSWER_ASK_JOIN_TEAM>.Value = 0x10006207u;
+			Id<PKS_ZC_QUIT_TEAM>.Value = 0x10006208u;
+			Id<PKS_ZC_MEMBER_QUIT_TEAM>.Value = 0x10006209u;
+			Id<PKS_ZC_DELETE_TEAM>.Value = 0x10006211u;
+			Id<PKS_ZC_TEAM_MEMBER_ONLINE>.Value = 0x10006212u;
+			Id<PKS_ZC_TEAM_MEMBER_OFFLINE>.Value = 0x10006213u;
+			Id<PKS_ZC_PUBLISH_TEAM>.Value = 0x10006214u;
+			Id<PKS_ZC_TEAM_TYPE_LIST>.Value = 0x10006215u;
+			Id<PKS_ZC_TEAM_INFO>.Value = 0x10006216u;
+			Id<PKS_ZC_CHALLENGE_PLAYER_INFO>.Value = 0x10006218u;
+			Id<PKS_ZC_UNPUBLISH_TEAM>.Value = 0x10006219u;
+			Id<PKS_ZC_TRANSFER_CAPTAIN>.Value = 0x10006220u;
+			Id<PKS_ZC_ASK_TRANSFER_CAPTAIN>.Value = 0x10006221u;
+			Id<PKS_ZC_TEAM_MEMBER_HP>.Value = 0x10006222u;
+			Id<PKS_ZC_ANSWER_JOIN_TEAM>.Value = 0x10006223u;
+			Id<PKS_ZC_EQUIP_SIMPLE_INFO>.Value = 0x10006400u;
+			Id<PKS_ZC_PLAYER_DETAIL_INFO>.Value = 0x10006401u;
+			Id<PKS_ZC_FOLLOW_CAPTAIN>.Value = 0x10006402u;
+			// MSG_ and RZ-prefixed types take numbers inside the ZC blocks as well. Their prefix
+			// does not decide their range.
+			Id<MSG_RZ_ROBOT_TEAM_DUNGEON>.Value = 0x10006403u;
+			// Camp messages begin at 0x10007000. The block steps by 5 or 10 at first, then by 1
+			// from 0x10007055.
+			Id<PKS_ZC_JOININ_CAMP>.Value = 0x10007000u;
+			Id<PKS_ZC_REPLACE_CAMP>.Value = 0x10007010u;
+			Id<PKS_ZC_TOTEM_CHARGED>.Value = 0x10007020u;
+			Id<PKS_ZC_GET_ACQUISITION_TASK>.Value = 0x10007025u;
+			Id<PKS_ZC_OPEN_ELECTION>.Value = 0x10007035u;
+			Id<PKS_ZC_CAMP_CANDIDATES>.Value = 0x10007040u;
+			Id<PKS_ZC_CAMP_VOTE>.Value = 0x10007045u;
+			Id<PKS_ZC_CAMP_RUNFOR>.Value = 0x10007050u;
+			Id<MSG_ZR_RUNFOR_CHALLENGE>.Value = 0x10007055u;
+			Id<PKS_ZC_CAMP_WORSHIP>.Value = 0x10007056u;
+			Id<PKS_ZC_CAMP_CELEBRITY>.Value = 0x10007057u;
+			Id<PKS_ZC_CAMP_LEADERBOARD>.Value = 0x10007058u;
+			Id<PKS_ZC_OPEN_CAMP_WORSHIP>.Value = 0x10007059u;
+			Id<PKS_ZC_OPEN_CAMP_CELEBRITY>.Value = 0x10007060u;
+			Id<PKS_ZC_CAMP_RANKING>.Value = 0x10007061u;
+			Id<PKS_RZ_CAMP_REFRESH_RANKING>.Value = 0x10007062u;
+			Id<PKS_ZC_CHANGE_TITLE>.Value = 0x10007063u;
+			Id<PKS_ZC_CHANGE_FAMOUS>.Value = 0x10007064u;
+			Id<PKS_ZC_ASK_PVP_CHALLENGE>.Value = 0x10007200u;
+			Id<PKS_ZC_PVP_CHALLENGE>.Value = 0x10007201u;
+			Id<PKS_ZC_MAP_WAITING_TIME_END>.Value = 0x10007202u;
+			Id<PKS_ZC_NPC_DISAPPEAR>.Value = 0x10007300u;
+			Id<PKS_ZC_NPC_APPEAR>.Value = 0x10007301u;
+			Id<PKS_ZC_ENTER_TEAM_BOSS_DUNGEON>.Value = 0x10007302u;
+			Id<PKS_ZC_DAMAGE_RANK>.Value = 0x10007303u;
+			Id<PKS_ZC_ANNOUNCEMENT>.Value = 0x10007351u;
+			Id<PKS_ZC_STREANGER_LIST>.Value = 0x10007352u;
+			Id<PKS_ZC_USE_SPEAKER>.Value = 0x10007353u;
+			Id<PKS_ZC_HEARTBEAT>.Value = 0x10007354u;
+			Id<PKS_ZC_PVP_DEAD>.Value = 0x10007355u;
+			Id<PKS_ZC_PVP_KILL>.Value = 0x10007356u;
+			Id<PKS_ZC_BACK_TO_BARRACK>.Value = 0x10007360u;
+			Id<PKS_ZC_WELFARE>.Value = 0x10007400u;
+			Id<PKS_ZC_FIRST_SEVEN_DAILY>.Value = 0x10007405u;
+			Id<PKS_ZC_SIGNING_DAILY>.Value = 0x10007410u;
+			Id<PKS_ZC_LEVEL_REWARD>.Value = 0x10007415u;
+			Id<PKS_ZC_ONLINE_REWARD>.Value = 0x10007420u;
+			Id<PKS_ZC_GODDESS_POOL>.Value = 0x10007421u;
+			Id<PKS_ZC_GET_GODDESS_POOL>.Value = 0x10007422u;
+			Id<PKS_ZC_OPEN_GODDESS_POOL>.Value = 0x10007423u;
+			// Family messages take 0x100075xx. The numbers run 0x10007500 to 0x10007543, with
+			// 0x10007540 not assigned.
+			Id<PKS_ZC_FAMILY_SIMPLE_INFO>.Value = 0x10007500u;
+			Id<PKS_ZC_FAMILY_LIST>.Value = 0x10007501u;
+			Id<PKS_ZC_FAMILY_MEMBER_INFO>.Value = 0x10007502u;
+			Id<PKS_ZC_FAMILY_DETAIL_INFO>.Value = 0x10007503u;
+			Id<PKS_ZC_SEARCH_FAMILY>.Value = 0x10007504u;
+			Id<PKS_ZC_JOIN_FAMILY>.Value = 0x10007505u;
+			Id<PKS_ZC_JOIN_FAMILIES>.Value = 0x10007506u;
+			Id<PKS_ZC_NEW_FAMILY_APPLICANT>.Value = 0x10007507u;
+			Id<PKS_ZC_CREATE_FAMILY>.Value = 0x10007508u;
+			Id<PKS_ZC_FAMILY_APPLICATION_INFO>.Value = 0x10007509u;
+			Id<PKS_ZC_FAMILY_APPLY_LIST>.Value = 0x10007510u;
+			Id<PKS_ZC_FAMILY_APPLICATION_AGREE>.Value = 0x10007511u;
+			Id<PKS_ZC_ASSIGN_FAMILY_TITLE>.Value = 0x10007512u;
+			Id<PKS_ZC_QUIT_FAMILY>.Value = 0x10007513u;
+			Id<PKS_ZC_KICK_FAMILY_MEMBER>.Value = 0x10007514u;
+			Id<PKS_ZC_FAMILY_RANK>.Value = 0x10007515u;
+			Id<PKS_ZC_FAMILY_BLESS>.Value = 0x10007516u;
+			Id<PKS_ZC_FAMILY_CONTENT_EDIT>.Value = 0x10007517u;
+			Id<PKS_ZC_HELP_FAMILY_MEMBER>.Value = 0x10007518u;
+			Id<PKS_ZC_UNFREEZE_FAMILY_CONTRIBUTION>.Value = 0x10007519u;
+			Id<PKS_ZC_FAMILY_PRACTICE>.Value = 0x10007520u;
+			Id<PKS_ZC_FAMILY_NOTIFY>.Value = 0x10007521u;
+			Id<PKS_ZC_FAMILY_PRACTICE_INFO>.Value = 0x10007522u;
+			Id<PKS_ZC_NEED_TEAM_HELP>.Value = 0x10007523u;
+			Id<PKS_ZC_NEW_INSTANCE_ID>.Value = 0x10007524u;
+			Id<PKS_ZC_NOTIFY_PEEPED>.Value = 0x10007525u;
+			Id<PKS_ZC_GIFT_CODE>.Value = 0x10007526u;
+			Id<PKS_ZC_OFFLINE_LOGIN>.Value = 0x10007527u;
+			Id<PKS_ZC_FAMILY_DUNGEON_FIRST_WIN>.Value = 0x10007528u;
+			Id<PKS_ZC_FAMILY_DUNGEON_STATE>.Value = 0x10007529u;
+			Id<MSG_RZ_CHAR_FAMILY_INFO>.Value = 0x10007530u;
+			Id<PKS_ZC_FAMILY_SINGLE_DAMAGE>.Value = 0x10007531u;
+			Id<PKS_ZC_FAMILY_ACCUMULATE_DAMAGE>.Value = 0x10007532u;
+			Id<PKS_ZC_FAMILY_DUNGEON_FIRST_WIN_LIST>.Value = 0x10007533u;
+			Id<PKS_ZC_FAMILY_DUNGEON_SINGLE_DAMAGE_LIST>.Value = 0x10007534u;
+			Id<PKS_ZC_FAMILY_DUNGEON_ACCUMULATE_DAMAGE_LIST>.Value = 0x10007535u;
+			Id<PKS_ZC_FAMILY_DUNGEON_LEAVE_REWARD>.Value = 0x10007536u;
+			Id<PKS_ZC_FAMILY_DUNGEON_KILL_REWARD>.Value = 0x10007537u;
+			Id<PKS_ZC_FAMILY_DUNGEON_REWARD>.Value = 0x10007538u;
+			Id<PKS_ZC_FAMILY_DUNGEON_PC>.Value = 0x10007539u;
+			Id<PKS_ZC_FAMILY_DUNGEON_VIEW_ITEM>.Value = 0x10007541u;
+			Id<PKS_ZC_FAMILY_DUNGEON_VIEW>.Value = 0x10007542u;
+			Id<PKS_ZC_ENTER_FAMILY_DUNGEON>.Value = 0x10007543u;
+			Id<PKS_ZC_USE_TREASURE>.Value = 0x10007600u;
+			Id<PKS_ZC_TREASURE_KILL_MONSTER>.Value = 0x10007601u;
+			Id<PKS_ZC_TREASURE_EVENT_REWRD>.Value = 0x10007602u;
+			Id<PKS_ZC_TREASURE_TEAM_DUNGEON>.Value = 0x10007603u;
+			Id<PKS_ZC_ACTIVATION_CODE>.Value = 0x10007604u;
+			Id<PKS_ZC_CAMPBATTLE_AREA_PROCESS>.Value = 0x10007700u;
+			Id<PKS_ZC_CAMPBATTLE_AREA_CHANGE>.Value = 0x10007701u;
+			Id<PKS_ZC_CAMPBATTLE_AREA_ALLDONE>.Value = 0x10007702u;
+			Id<PKS_ZC_NOTIFY_CAMP_BATTLE_START>.Value = 0x10007703u;
+			Id<PKS_ZC_CAMPBATTLE_AREA_RESULT>.Value = 0x10007704u;
+			Id<PKS_ZC_CAMPBATTLE_KILL>.Value = 0x10007705u;
+			Id<PKS_ZC_CAMPBATTLE_NOTOPEN>.Value = 0x10007706u;
+			Id<PKS_ZC_CAMPBATTLE_LAST_WINNER>.Value = 0x10007707u;
+			Id<PKS_ZC_CAMPBATTLE_INFO>.Value = 0x10007708u;
+			Id<PKS_ZC_CHANGE_NAME>.Value = 0x10007709u;
+			Id<PKS_ZC_OFFLINE_REWARD_INFO>.Value = 0x10007710u;
+			Id<PKS_ZC_GET_OFFLINE_REWARD>.Value = 0x10007711u;
+			Id<PKS_ZC_CAMPBATTLE_EQUAL>.Value = 0x10007712u;
+			Id<PKS_ZC_CHOOSE_MAP>.Value = 0x10007713u;
+			// Recharge and reward messages fill 0x100078xx, from 0x10007800 to 0x10007821.
+			Id<PKS_ZC_VIP_RECHARGE>.Value = 0x10007800u;
+			Id<PKS_ZC_RECHARGE_RESULT>.Value = 0x10007801u;
+			Id<PKS_ZC_RECHARGE_HISTORY>.Value = 0x10007802u;
+			Id<PKS_ZC_RECHARGE_INFO>.Value = 0x10007803u;
+			Id<PKS_ZC_GET_VIP_REWARD>.Value = 0x10007804u;
+			Id<PKS_ZC_GET_FIRST_REWARD>.Value = 0x10007805u;
+			Id<PKS_ZC_GET_GROWTH_FUND>.Value = 0x10007806u;
+			Id<PKS_ZC_GET_SANTO_FUND>.Value = 0x10007807u;
+			Id<PKS_ZC_ACCUMULATE_REWARD>.Value = 0x10007808u;
+			Id<PKS_ZC_DAILY_REWARD>.Value = 0x10007809u;
+			Id<MSG_RECHARGE_CURRENCIES>.Value = 0x10007810u;
+			Id<PKS_ZC_SILENCE>.Value = 0x10007811u;
+			Id<PKS_ZC_DAILY_COST>.Value = 0x10007812u;
+			Id<PKS_ZC_TURNTABLE_ITEM>.Value = 0x10007813u;
+			Id<PKS_ZC_TURNTABLE_HISTORY>.Value = 0x10007814u;
+			Id<PKS_ZC_GET_TURNTABLE_REWARD>.Value = 0x10007815u;
+			Id<PKS_ZC_DAILY_COST_DIAMOND>.Value = 0x10007816u;
+			Id<PKS_ZC_ACCUMULATE_DIAMOND_REWARD>.Value = 0x10007817u;
+			Id<PKS_ZC_GET_BONUS_TREASURE>.Value = 0x10007818u;
+			Id<PKS_ZC_GET_RECHARGE_TREASURE_RECEIVE>.Value = 0x10007819u;
+			Id<PKS_ZC_GET_RECHARGE_TREASURE_DAYS>.Value = 0x10007820u;
+			Id<PKS_ZC_GET_PRIVILEGE_GIFT_REWARD>.Value = 0x10007821u;
+			Id<PKS_ZC_TITLE_INFO>.Value = 0x10007900u;
+			Id<PKS_ZC_TITLE_LIST>.Value = 0x10007901u;
+			Id<PKS_ZC_UPDATE_TITLE>.Value = 0x10007902u;
+			Id<PKS_ZC_CAMP_HONOR_BATTLE_NOTIFY>.Value = 0x10007903u;
+			Id<PKS_ZC_CAMP_HONOR_BATTLE_ALL_INFO>.Value = 0x10007904u;
+			Id<PKS_ZC_CAMP_HONOR_BATTLE_END>.Value = 0x10007905u;
+			Id<PKS_ZC_CAMP_HONOR_BATTLE_RANK>.Value = 0x10007906u;
+			Id<PKS_ZC_CAMP_HONOR_BATTLE_REWARD>.Value = 0x10007907u;
+			Id<PKS_ZC_EQUIP_TITLE_FAILED>.Value = 0x10007908u;
+			Id<PKS_ZC_ENTER_FAMILY_BAR>.Value = 0x10007921u;
+			Id<PKS_ZC_FAMILY_BAR_ITEM>.Value = 0x10007922u;
+			Id<PKS_ZC_FACEBOOK_SHARE_REWARD>.Value = 0x10007923u;
+			// The values leave the 0x1000xxxx prefix here. 0x11, 0x12 and 0x123 starts mark
+			// separate groups, but they are still compared as whole 32-bit numbers.
+			Id<PKS_ZC_NATURE>.Value = 0x11000001u;
+			Id<PKS_ZC_NATURELIST>.Value = 0x11000002u;
+			Id<PKS_ZC_OneNature>.Value = 0x11000003u;
+			Id<PKS_ZC_OneNatureList>.Value = 0x11000004u;
+			Id<PKS_ZC_BOSSWORNING>.Value = 0x12000001u;
+			Id<PKS_ZC_ZIP_BUFFS>.Value = 0x12300001u;
+			Id<PKS_ZC_ZIP_CHARACTER_SKILL>.Value = 0x12300002u;
+			Id<PKS_ZC_ZIP_CHARACTER_ATTACK>.Value = 0x12300003u;
+			// This identifier begins with 0x20, outside every other group in the table.
+			Id<PKS_ZC_PC_EQUIP_INFO>.Value = 0x20000263u;
+			// This value begins with 0x03, below all the other identifiers. Its leading zero does
+			// not change the number it holds.
+			Id<MSG_TRANSFORM_PROP_CUR_TASK>.Value = 0x03400023u;
+			// 0x80000888 is above int.MaxValue (0x7FFFFFFF), so it only fits because every value
+			// here is an unsigned 32-bit literal. Narrowing the identifier type to a signed int
+			// would make this line fail to compile.
+			Id<PKS_ZC_GM_RESPONSE>.Value = 0x80000888u;
+		}
+	}
+}
+
+#pragma warning restore 1591
