@@ -1,6 +1,3 @@
-using Server.Game.Common;
-using Server.Utility;
-using Engine.Network;
 using Server.Game.Protocol;
 
 namespace Message.Server.Game.Protocol.CZ

@@ -1,7 +1,6 @@
 using ProtoBuf;
 using Engine;
 using System.Xml.Serialization;
-using Message.Gate.Protocol.GateC;
 using Message.Server.Game.Protocol.CZ;
 
 

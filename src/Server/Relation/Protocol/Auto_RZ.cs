@@ -1,4 +1,3 @@
-using Message.Server.Conflict.Protocol.JJC;
 using Message.Server.Gate.Protocol.PKS;
 using ProtoBuf;
 using Server.Relation.Protocol;
