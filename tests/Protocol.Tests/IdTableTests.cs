@@ -48,7 +48,25 @@ namespace Protocol.Tests
             AssertNoSharedId("Message.Server.Manager.Protocol.MZ");
         }
 
-        internal static (string Name, uint Value)[] IdsOf(params string[] namespaces)
+        [Fact]
+        public void EachTableSetsItsFamilyBaseFirst()
+        {
+            CZ.Api.GenerateId();
+            ZC.Api.GenerateId();
+            RZ.Api.GenerateId();
+            MZ.Api.GenerateId();
+
+            Assert.Equal(0x20000000u, Id<global::Server.Game.Protocol.CZ>.Value);
+            Assert.Equal(268435456u, Id<global::Server.Game.Protocol.ZC>.Value);
+            Assert.Equal(56623104u, Id<global::Server.Relation.Protocol.RZ>.Value);
+            Assert.Equal(0x03400000u, Id<global::Server.Manager.Protocol.MZ>.Value);
+            Assert.All(IdsOf("Message.Server.Relation.Protocol.RZ", "Message.Server.Gate.Protocol.PKS"),
+                id => Assert.InRange(id.Value, 56623104u + 1, 56623104u + 0xFFFF));
+            Assert.All(IdsOf("Message.Server.Manager.Protocol.MZ"),
+                id => Assert.InRange(id.Value, 0x03400000u + 1, 0x03400000u + 0xFFFF));
+        }
+
+        static (string Name, uint Value)[] IdsOf(params string[] namespaces)
         {
             return typeof(Id<>).Assembly.GetTypes()
                 .Where(t => namespaces.Contains(t.Namespace) && !t.IsGenericTypeDefinition)

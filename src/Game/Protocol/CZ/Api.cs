@@ -16,6 +16,7 @@ namespace Message.Server.Game.Protocol.CZ
     /// </summary>
     static public void GenerateId ()
     {
+      global::Server.Game.Protocol.CZ.GenerateId();
       // These early entries sit out of numeric order. The table order does not matter, because
       // each assignment stands alone and only the value bound to each type counts.
       Engine.Foundation.Id<PKS_CZ_DUNGEON_LOTTERY>.Value = 0x20000955U;

@@ -18,6 +18,7 @@ namespace Message.Server.Game.Protocol.ZC
 		/// </summary>
 		public static void GenerateId()
 		{
+			global::Server.Game.Protocol.ZC.GenerateId();
 			// These first lines are not in numeric order; most of the table runs in ascending
 			// hexadecimal order after them. Statement order has no effect here because each line
 			// writes to a different type argument.

@@ -304,6 +304,7 @@ namespace Message.Server.Manager.Protocol.MZ
 		/// </summary>
 		public static void GenerateId()
 		{
+			global::Server.Manager.Protocol.MZ.GenerateId();
 			// Identifiers share the 0x034000xx block of the MZ protocol base set in
 			// Server.Manager.Protocol.MZ. For example, 0x03400013 is base 0x03400000 plus 0x13.
 			// Listing order does not matter, only the values do.

@@ -41,6 +41,7 @@ namespace Message.Server.Relation.Protocol.RZ
         /// </summary>
         public static void GenerateId()
         {
+            global::Server.Relation.Protocol.RZ.GenerateId();
             // Assignments are not in numeric order, and 56623121 comes before 56623105. Since each
             // line writes a separate static field, order has no effect on the result; only
             // duplicate or changed numbers matter.
