@@ -21,12 +21,13 @@ namespace Protocol.Tests
         }
 
         [Fact]
-        public void ZcTableNumbersItsMessages()
+        public void ZcTableNumbersEachMessageOnce()
         {
             ZC.Api.GenerateId();
 
             Assert.Equal(0x10000001u, Id<ZC.PKS_ZC_PROPERTY>.Value);
             Assert.Equal(0x80000888u, Id<ZC.PKS_ZC_GM_RESPONSE>.Value);
+            AssertNoSharedId("Message.Server.Game.Protocol.ZC");
         }
 
         [Fact]

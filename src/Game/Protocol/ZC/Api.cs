@@ -32,7 +32,7 @@ namespace Message.Server.Game.Protocol.ZC
 			Id<CHALLENGER_INFO>.Value = 0x10001150u;
 			Id<PKS_ZC_QUEST_DAILY>.Value = 0x10005100u;
 			Id<PKS_ZC_UPDATE_QUESTS>.Value = 0x10005110u;
-			Id<PKS_ZC_BROADCAST_INFO>.Value = 0x10005136u;
+			Id<PKS_ZC_BROADCAST_INFO>.Value = 0x10005137u;
 			Id<PKS_ZC_KICK_TEAM_MEMBER>.Value = 0x10006210u;
 			Id<PKS_ZC_CHAR_ALL_INFO>.Value = 0x10006217u;
 			// From here the identifiers mostly climb in ascending order. Related messages share a
